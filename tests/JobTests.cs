@@ -8,12 +8,13 @@ namespace FleetPC_11_RTX3000_1_0.Tests
 	/// <summary>One test for each job of ../shared/JOBS.md, through the window's own buttons.</summary>
 	public class JobTests
 	{
-		/// <summary>The SMBus slave ("40" or "42") and the port's index k (0-3) on it.</summary>
-		static string PoeSlave(int port)
+		/// <summary>A register of the PoE controller of the port: 40 for ports 1-4, 42 for 5-8.</summary>
+		static string PoeRegister(int port, int register)
 		{
-			return port <= 4 ? "40" : "42";
+			return "smbus " + (port <= 4 ? "40 " : "42 ") + Hex(register);
 		}
 
+		/// <summary>The port's bit, n, in the controller's registers 0x14 and 0x19.</summary>
 		static int PoeBit(int port)
 		{
 			return 1 << ((port - 1) % 4);
@@ -56,8 +57,7 @@ namespace FleetPC_11_RTX3000_1_0.Tests
 		public void GetPoeCurrentScalesTheRawCount(int port)
 		{
 			int k = (port - 1) % 4;
-			using (Form1 form = Board.Open("smbus " + PoeSlave(port) + " " + Hex(0x30 + 4 * k) + " 0",
-				"smbus " + PoeSlave(port) + " " + Hex(0x31 + 4 * k) + " 10"))
+			using (Form1 form = Board.Open(PoeRegister(port, 0x30 + 4 * k) + " 0", PoeRegister(port, 0x31 + 4 * k) + " 10"))
 			{
 				form.Press("Get_POE" + port + "_Current_Button");
 				Assert.Equal("499", form.Text("POE" + port + "_Current_TextBox"));
@@ -70,8 +70,7 @@ namespace FleetPC_11_RTX3000_1_0.Tests
 		public void GetPoeVoltageScalesTheRawCount(int port)
 		{
 			int k = (port - 1) % 4;
-			using (Form1 form = Board.Open("smbus " + PoeSlave(port) + " " + Hex(0x32 + 4 * k) + " 40",
-				"smbus " + PoeSlave(port) + " " + Hex(0x33 + 4 * k) + " 1f"))
+			using (Form1 form = Board.Open(PoeRegister(port, 0x32 + 4 * k) + " 40", PoeRegister(port, 0x33 + 4 * k) + " 1f"))
 			{
 				form.Press("Get_POE" + port + "_Voltage_Button");
 				Assert.Equal("46", form.Text("POE" + port + "_Voltage_TextBox"));
@@ -84,11 +83,11 @@ namespace FleetPC_11_RTX3000_1_0.Tests
 		public void PoeOnSetsItsBitsAndKeepsTheOtherPorts(int port)
 		{
 			int bit = PoeBit(port);
-			using (Form1 form = Board.Open("smbus " + PoeSlave(port) + " 14 a0", "smbus " + PoeSlave(port) + " 19 ff"))
+			using (Form1 form = Board.Open(PoeRegister(port, 0x14) + " a0", PoeRegister(port, 0x19) + " ff"))
 			{
 				form.Press("POE" + port + "_ON_Button");
-				Assert.Equal(Hex(0xA0 | bit), Board.Register("smbus " + PoeSlave(port) + " 14"));
-				Assert.Equal(Hex(0xFF & ~(bit << 4)), Board.Register("smbus " + PoeSlave(port) + " 19"));
+				Assert.Equal(Hex(0xA0 | bit), Board.Register(PoeRegister(port, 0x14)));
+				Assert.Equal(Hex(0xFF & ~(bit << 4)), Board.Register(PoeRegister(port, 0x19)));
 			}
 		}
 
@@ -98,10 +97,10 @@ namespace FleetPC_11_RTX3000_1_0.Tests
 		public void PoeOffSetsItsOffBitAndKeepsTheOtherPorts(int port)
 		{
 			int bit = PoeBit(port);
-			using (Form1 form = Board.Open("smbus " + PoeSlave(port) + " 19 f"))
+			using (Form1 form = Board.Open(PoeRegister(port, 0x19) + " f"))
 			{
 				form.Press("POE" + port + "_OFF_Button");
-				Assert.Equal(Hex(0x0F & ~bit | bit << 4), Board.Register("smbus " + PoeSlave(port) + " 19"));
+				Assert.Equal(Hex(0x0F & ~bit | bit << 4), Board.Register(PoeRegister(port, 0x19)));
 			}
 		}
 
