@@ -103,7 +103,7 @@ namespace FleetPC_11_RTX3000_1_0
 
 			if (inpout_check == 0)
 			{
-				Opendriver(check_64);
+				Opendriver_x64(check_64);
 				Closedriver_x64();
 			}
 		}
