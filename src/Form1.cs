@@ -572,21 +572,21 @@ namespace FleetPC_11_RTX3000_1_0
         // Set IGN Delay Time
         void Set_IGN_Delay_Time_Button_Click(object sender, EventArgs e)
         {
-        	// Empty or non-numeric text makes int.Parse throw before any range check, and nothing
-        	// here catches it. A rejected field is reset to "0" and nothing is written.
-        	if ((int.Parse(IGN_Delay_Hour_TextBox.Text)<0)||(int.Parse(IGN_Delay_Hour_TextBox.Text)>23))
+        	// Empty or non-numeric text is rejected like a value out of range. A rejected field is
+        	// reset to "0" and nothing is written.
+        	if (!int.TryParse(IGN_Delay_Hour_TextBox.Text, out int Hour)||(Hour<0)||(Hour>23))
 			{
 				MessageBox.Show("Hour enter:'0~23'");
 				IGN_Delay_Hour_TextBox.Text="0";
 				return;
 			}
-			if ((int.Parse(IGN_Delay_Min_TextBox.Text)<0)||(int.Parse(IGN_Delay_Min_TextBox.Text)>59))
+			if (!int.TryParse(IGN_Delay_Min_TextBox.Text, out int Min)||(Min<0)||(Min>59))
 			{
 				MessageBox.Show("Min enter:'0~59'");
 				IGN_Delay_Min_TextBox.Text="0";
 				return;
 			}
-			if ((int.Parse(IGN_Delay_Sec_TextBox.Text)<0)||(int.Parse(IGN_Delay_Sec_TextBox.Text)>59))
+			if (!int.TryParse(IGN_Delay_Sec_TextBox.Text, out int Sec)||(Sec<0)||(Sec>59))
 			{
 				MessageBox.Show("Sec enter:'0~59'");
 				IGN_Delay_Sec_TextBox.Text="0";
@@ -819,9 +819,13 @@ namespace FleetPC_11_RTX3000_1_0
             UInt32 WDT_Unit;
 
             WDT_Unit = Inp32(0xA25);
-			// The text is hex, per the "0-FF" label: "3C" gives 60. Empty text throws here after
-			// WDT_Initial has already run, and before 0xA26 is written.
-			WDT_Value = UInt16.Parse(WDT_Timer_TextBox.Text, NumberStyles.HexNumber);
+			// The text is hex, per the "0-FF" label: "3C" gives 60. Empty or non-hex text shows a
+			// message after WDT_Initial has already run, and 0xA25/0xA26 are left as they were.
+			if (!UInt16.TryParse(WDT_Timer_TextBox.Text, NumberStyles.HexNumber, null, out WDT_Value))
+			{
+				MessageBox.Show("Timer enter:'0~FF'");
+				return;
+			}
 			Out32(0xA26, (UInt16)WDT_Value);
 			
 			// Bits 5, 4 and 1 (0x32) are always set. Bit 3 then picks minutes (set) or seconds
@@ -868,15 +872,16 @@ namespace FleetPC_11_RTX3000_1_0
 		
 		void setCurrentPerCentButton_Click(object sender, EventArgs e)
 		{
-			// The accepted range is 40–100. The reset value "0" is below the minimum, so pressing
-			// Set again without editing is rejected too.
-			if (int.Parse(setPerCentTextBox.Text) > 100)
+			// The accepted range is 40–100. Empty or non-numeric text counts as 0, and the reset
+			// value "0" is below the minimum, so both are rejected too.
+			int.TryParse(setPerCentTextBox.Text, out int PerCent);
+			if (PerCent > 100)
 			{
 				MessageBox.Show("Maximum % <= 100 %");
 				setPerCentTextBox.Text = "0";
 				return;
 			}
-			if (int.Parse(setPerCentTextBox.Text) < 40)
+			if (PerCent < 40)
 			{
 				MessageBox.Show("Minimum % >= 40 %");
 				setPerCentTextBox.Text = "0";
@@ -900,13 +905,13 @@ namespace FleetPC_11_RTX3000_1_0
         {
             // Minutes are limited to 0–25 and seconds to 0–59. 0x72 takes seconds and 0x73
             // minutes, matching the Get handler.
-            if ((int.Parse(upsDelayOffMinTextBox.Text) < 0) || (int.Parse(upsDelayOffMinTextBox.Text) > 25))
+            if (!int.TryParse(upsDelayOffMinTextBox.Text, out int Min) || (Min < 0) || (Min > 25))
             {
                 MessageBox.Show("Min enter:'0~25'");
                 upsDelayOffMinTextBox.Text = "0";
                 return;
             }
-            if ((int.Parse(upsDelayOffSecTextBox.Text) < 0) || (int.Parse(upsDelayOffSecTextBox.Text) > 59))
+            if (!int.TryParse(upsDelayOffSecTextBox.Text, out int Sec) || (Sec < 0) || (Sec > 59))
             {
                 MessageBox.Show("Sec enter:'0~59'");
                 upsDelayOffSecTextBox.Text = "0";

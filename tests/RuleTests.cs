@@ -19,6 +19,12 @@ namespace FleetPC_11_RTX3000_1_0.Tests
 		[InlineData("Set_IGN_Delay_Time_Button", "IGN_Delay_Min_TextBox", "-1")]
 		[InlineData("Set_IGN_Delay_Time_Button", "IGN_Delay_Sec_TextBox", "60")]
 		[InlineData("Set_IGN_Delay_Time_Button", "IGN_Delay_Sec_TextBox", "-1")]
+		[InlineData("setCurrentPerCentButton", "setPerCentTextBox", "")]
+		[InlineData("setUpsDelayOffButton", "upsDelayOffMinTextBox", "")]
+		[InlineData("setUpsDelayOffButton", "upsDelayOffSecTextBox", "x")]
+		[InlineData("Set_IGN_Delay_Time_Button", "IGN_Delay_Hour_TextBox", "")]
+		[InlineData("Set_IGN_Delay_Time_Button", "IGN_Delay_Min_TextBox", "x")]
+		[InlineData("Set_IGN_Delay_Time_Button", "IGN_Delay_Sec_TextBox", "")]
 		public void OutOfRangeShowsAMessageResetsTheFieldAndWritesNothing(string button, string field, string value)
 		{
 			using (Form1 form = Board.Open())
@@ -53,6 +59,18 @@ namespace FleetPC_11_RTX3000_1_0.Tests
 				form.Find<RadioButton>("WDT_Sec_RadioButton").Checked = true;
 				form.Press("WDT_Start_Button");
 				Assert.Equal("32", Board.Register("port a25"));
+			}
+		}
+
+		[Fact]
+		public void WdtStartWithNoHexTimerShowsAMessageAndWritesNothing()
+		{
+			using (Form1 form = Board.Open("port a25 8"))
+			{
+				Assert.True(form.Press("WDT_Start_Button"));
+				Assert.Null(Board.Register("port a26"));
+				Assert.Equal("8", Board.Register("port a25"));
+				Assert.True(form.Find<Button>("WDT_Start_Button").Enabled);
 			}
 		}
 
